@@ -10,7 +10,7 @@ namespace BravaLor.Datasources.Teamleader.Example
         public static void Main(string[] args)
         {
             var settings = new TeamleaderSimpleSettings { ApiGroup = args[0], ApiSecret = args[1], Url = args[2] };
-            var endpoint = new TeamleaderEndpoint { Name = "contacts", DeltaFile = "contacts.delta", ApiRequest = "getContacts.php" };
+            var endpoint = new TeamleaderEndpoint { Name = "contacts" };
             var request = new TeamleaderApiGetContactDeltaRequest
             {
                 api_group = settings.ApiGroup,
